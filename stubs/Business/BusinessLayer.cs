@@ -22,7 +22,7 @@ namespace MicroFour.StrataFrame.Business
         }
 
         public abstract string TableName { get; }
-        public string DataSourceKey { get; set; } = "";
+        public string DataSourceKey { get; } = "";
         public ContainerControl ParentContainer { get; set; }
         public ISynchronizeInvoke SynchronizingObject { get; set; }
         public DataTable CurrentDataTable { get; private set; } = new DataTable();
