@@ -48,16 +48,16 @@ namespace BrowseDialogIssue
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            MicroFour.StrataFrame.UI.Windows.Forms.BrowseResultsPopulationSettings resources_72 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseResultsPopulationSettings();
-            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem resources_73 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem resources_74 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem resources_75 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem resources_76 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.BrowseDialogLayoutSettings resources_77 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseDialogLayoutSettings();
-            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem resources_78 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem resources_79 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem resources_80 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
-            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem resources_81 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.BrowseResultsPopulationSettings browseResultsPopulationSettings1 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseResultsPopulationSettings();
+            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem browseColumnItem1 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem browseColumnItem2 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem browseColumnItem3 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem browseColumnItem4 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.BrowseDialogLayoutSettings browseDialogLayoutSettings1 = new MicroFour.StrataFrame.UI.Windows.Forms.BrowseDialogLayoutSettings();
+            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem searchFieldItem1 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem searchFieldItem2 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem searchFieldItem3 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
+            MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem searchFieldItem4 = new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem();
             this.GradientFormHeader1 = new MicroFour.StrataFrame.UI.Windows.Forms.GradientFormHeader(this.components);
             this.ToolStripContainer1 = new System.Windows.Forms.ToolStripContainer();
             this.MaintenanceFormToolStrip1 = new MicroFour.StrataFrame.UI.Windows.Forms.MaintenanceFormToolStrip();
@@ -111,142 +111,142 @@ namespace BrowseDialogIssue
             // 
             // browseDialog1
             // 
-            resources_73.ColumnHeaderText = "ID";
-            resources_73.ColumnHeaderWidth = 60;
-            resources_73.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
-            resources_73.DefaultSort = System.Windows.Forms.SortOrder.None;
-            resources_73.FormatString = "{0}";
-            resources_73.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
-            resources_73.RegExPattern = "";
-            resources_73.RegExReplacementValue = "";
-            resources_74.ColumnHeaderText = "First Name";
-            resources_74.ColumnHeaderWidth = 60;
-            resources_74.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
-            resources_74.DefaultSort = System.Windows.Forms.SortOrder.None;
-            resources_74.FormatString = "{1}";
-            resources_74.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
-            resources_74.RegExPattern = "";
-            resources_74.RegExReplacementValue = "";
-            resources_75.ColumnHeaderText = "Last Name";
-            resources_75.ColumnHeaderWidth = 60;
-            resources_75.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
-            resources_75.DefaultSort = System.Windows.Forms.SortOrder.None;
-            resources_75.FormatString = "{2}";
-            resources_75.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
-            resources_75.RegExPattern = "";
-            resources_75.RegExReplacementValue = "";
-            resources_76.ColumnHeaderText = "Email";
-            resources_76.ColumnHeaderWidth = 60;
-            resources_76.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
-            resources_76.DefaultSort = System.Windows.Forms.SortOrder.None;
-            resources_76.FormatString = "{3}";
-            resources_76.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
-            resources_76.RegExPattern = "";
-            resources_76.RegExReplacementValue = "";
-            resources_72.BrowseColumns.AddRange(new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem[] {
-                        resources_73,
-                        resources_74,
-                        resources_75,
-                        resources_76});
-            resources_72.DisplayFieldNames.AddRange(new string[] {
+            browseColumnItem1.ColumnHeaderText = "ID";
+            browseColumnItem1.ColumnHeaderWidth = 60;
+            browseColumnItem1.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+            browseColumnItem1.DefaultSort = System.Windows.Forms.SortOrder.None;
+            browseColumnItem1.FormatString = "{0}";
+            browseColumnItem1.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
+            browseColumnItem1.RegExPattern = "";
+            browseColumnItem1.RegExReplacementValue = "";
+            browseColumnItem2.ColumnHeaderText = "First Name";
+            browseColumnItem2.ColumnHeaderWidth = 60;
+            browseColumnItem2.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+            browseColumnItem2.DefaultSort = System.Windows.Forms.SortOrder.None;
+            browseColumnItem2.FormatString = "{1}";
+            browseColumnItem2.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
+            browseColumnItem2.RegExPattern = "";
+            browseColumnItem2.RegExReplacementValue = "";
+            browseColumnItem3.ColumnHeaderText = "Last Name";
+            browseColumnItem3.ColumnHeaderWidth = 60;
+            browseColumnItem3.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+            browseColumnItem3.DefaultSort = System.Windows.Forms.SortOrder.None;
+            browseColumnItem3.FormatString = "{2}";
+            browseColumnItem3.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
+            browseColumnItem3.RegExPattern = "";
+            browseColumnItem3.RegExReplacementValue = "";
+            browseColumnItem4.ColumnHeaderText = "Email";
+            browseColumnItem4.ColumnHeaderWidth = 60;
+            browseColumnItem4.ColumnTextAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+            browseColumnItem4.DefaultSort = System.Windows.Forms.SortOrder.None;
+            browseColumnItem4.FormatString = "{3}";
+            browseColumnItem4.PopulationType = MicroFour.StrataFrame.UI.ListViewColumnPopulationType.AsTextValue;
+            browseColumnItem4.RegExPattern = "";
+            browseColumnItem4.RegExReplacementValue = "";
+            browseResultsPopulationSettings1.BrowseColumns.AddRange(new MicroFour.StrataFrame.UI.Windows.Forms.BrowseColumnItem[] {
+                        browseColumnItem1,
+                        browseColumnItem2,
+                        browseColumnItem3,
+                        browseColumnItem4});
+            browseResultsPopulationSettings1.DisplayFieldNames.AddRange(new string[] {
                         "cust_pk",
                         "cust_FirstName",
                         "cust_LastName",
                         "cust_Email"});
-            this.browseDialog1.BrowseResultsLayout = resources_72;
+            this.browseDialog1.BrowseResultsLayout = browseResultsPopulationSettings1;
             this.browseDialog1.BusinessObjectToPopulate = this.customerBO1;
             this.browseDialog1.BusinessObjectType = "BrowseDialogIssue.CustomerBO";
-            resources_77.AllowFormResize = true;
-            resources_77.BottomPanelContents = MicroFour.StrataFrame.UI.BrowseDialogLayoutType.None;
-            resources_77.FormSize = new System.Drawing.Size(650, 500);
-            resources_77.LeftSplitterDistance = 175;
-            resources_77.ShowBottomPanel = false;
-            resources_77.ShowSidePanel = true;
-            resources_77.SidePanelContents = MicroFour.StrataFrame.UI.BrowseDialogLayoutType.SearchFieldNames;
-            resources_77.SideSplitterDistance = 303;
-            resources_77.TopPanelContents = MicroFour.StrataFrame.UI.BrowseDialogLayoutType.ResultsList;
-            this.browseDialog1.FormLayout = resources_77;
-            resources_78.AllowAdvanced = true;
-            resources_78.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.SingleValue;
-            resources_78.EnumType = "";
-            resources_78.FieldLabelText = "cust_LastName";
-            resources_78.FieldMask = "";
-            resources_78.FieldName = "cust_LastName";
-            resources_78.FieldType = System.Data.DbType.AnsiString;
-            resources_78.IgnoreInitialValueIfNotVisible = true;
-            resources_78.InitiallyEnabled = true;
-            resources_78.InitialValue = "";
-            resources_78.Key = "cust_LastName";
-            resources_78.OverrideFieldType = false;
-            resources_78.PopulationDataSourceSettings = null;
-            resources_78.SecurityKey = "";
-            resources_78.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
-            resources_78.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
-            resources_78.TopMostText = "<Not Used>";
-            resources_78.TopMostValue = "-1";
-            resources_78.Visible = true;
-            resources_79.AllowAdvanced = true;
-            resources_79.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.Begins;
-            resources_79.EnumType = "";
-            resources_79.FieldLabelText = "cust_Country";
-            resources_79.FieldMask = "";
-            resources_79.FieldName = "cust_Country";
-            resources_79.FieldType = System.Data.DbType.AnsiString;
-            resources_79.IgnoreInitialValueIfNotVisible = true;
-            resources_79.InitiallyEnabled = true;
-            resources_79.InitialValue = "";
-            resources_79.Key = "cust_Country";
-            resources_79.OverrideFieldType = false;
-            resources_79.PopulationDataSourceSettings = null;
-            resources_79.SecurityKey = "";
-            resources_79.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
-            resources_79.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
-            resources_79.TopMostText = "<Not Used>";
-            resources_79.TopMostValue = "-1";
-            resources_79.Visible = true;
-            resources_80.AllowAdvanced = true;
-            resources_80.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.Begins;
-            resources_80.EnumType = "";
-            resources_80.FieldLabelText = "cust_Email";
-            resources_80.FieldMask = "";
-            resources_80.FieldName = "cust_Email";
-            resources_80.FieldType = System.Data.DbType.AnsiString;
-            resources_80.IgnoreInitialValueIfNotVisible = true;
-            resources_80.InitiallyEnabled = true;
-            resources_80.InitialValue = "";
-            resources_80.Key = "cust_Email";
-            resources_80.OverrideFieldType = false;
-            resources_80.PopulationDataSourceSettings = null;
-            resources_80.SecurityKey = "";
-            resources_80.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
-            resources_80.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
-            resources_80.TopMostText = "<Not Used>";
-            resources_80.TopMostValue = "-1";
-            resources_80.Visible = true;
-            resources_81.AllowAdvanced = true;
-            resources_81.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.Begins;
-            resources_81.EnumType = "";
-            resources_81.FieldLabelText = "cust_State";
-            resources_81.FieldMask = "";
-            resources_81.FieldName = "cust_State";
-            resources_81.FieldType = System.Data.DbType.AnsiString;
-            resources_81.IgnoreInitialValueIfNotVisible = true;
-            resources_81.InitiallyEnabled = true;
-            resources_81.InitialValue = "";
-            resources_81.Key = "cust_State";
-            resources_81.OverrideFieldType = false;
-            resources_81.PopulationDataSourceSettings = null;
-            resources_81.SecurityKey = "";
-            resources_81.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
-            resources_81.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
-            resources_81.TopMostText = "<Not Used>";
-            resources_81.TopMostValue = "-1";
-            resources_81.Visible = true;
+            browseDialogLayoutSettings1.AllowFormResize = true;
+            browseDialogLayoutSettings1.BottomPanelContents = MicroFour.StrataFrame.UI.BrowseDialogLayoutType.None;
+            browseDialogLayoutSettings1.FormSize = new System.Drawing.Size(650, 500);
+            browseDialogLayoutSettings1.LeftSplitterDistance = 175;
+            browseDialogLayoutSettings1.ShowBottomPanel = false;
+            browseDialogLayoutSettings1.ShowSidePanel = true;
+            browseDialogLayoutSettings1.SidePanelContents = MicroFour.StrataFrame.UI.BrowseDialogLayoutType.SearchFieldNames;
+            browseDialogLayoutSettings1.SideSplitterDistance = 303;
+            browseDialogLayoutSettings1.TopPanelContents = MicroFour.StrataFrame.UI.BrowseDialogLayoutType.ResultsList;
+            this.browseDialog1.FormLayout = browseDialogLayoutSettings1;
+            searchFieldItem1.AllowAdvanced = true;
+            searchFieldItem1.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.SingleValue;
+            searchFieldItem1.EnumType = "";
+            searchFieldItem1.FieldLabelText = "cust_LastName";
+            searchFieldItem1.FieldMask = "";
+            searchFieldItem1.FieldName = "cust_LastName";
+            searchFieldItem1.FieldType = System.Data.DbType.AnsiString;
+            searchFieldItem1.IgnoreInitialValueIfNotVisible = true;
+            searchFieldItem1.InitiallyEnabled = true;
+            searchFieldItem1.InitialValue = "";
+            searchFieldItem1.Key = "cust_LastName";
+            searchFieldItem1.OverrideFieldType = false;
+            searchFieldItem1.PopulationDataSourceSettings = null;
+            searchFieldItem1.SecurityKey = "";
+            searchFieldItem1.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+            searchFieldItem1.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
+            searchFieldItem1.TopMostText = "<Not Used>";
+            searchFieldItem1.TopMostValue = "-1";
+            searchFieldItem1.Visible = true;
+            searchFieldItem2.AllowAdvanced = true;
+            searchFieldItem2.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.Begins;
+            searchFieldItem2.EnumType = "";
+            searchFieldItem2.FieldLabelText = "cust_Country";
+            searchFieldItem2.FieldMask = "";
+            searchFieldItem2.FieldName = "cust_Country";
+            searchFieldItem2.FieldType = System.Data.DbType.AnsiString;
+            searchFieldItem2.IgnoreInitialValueIfNotVisible = true;
+            searchFieldItem2.InitiallyEnabled = true;
+            searchFieldItem2.InitialValue = "";
+            searchFieldItem2.Key = "cust_Country";
+            searchFieldItem2.OverrideFieldType = false;
+            searchFieldItem2.PopulationDataSourceSettings = null;
+            searchFieldItem2.SecurityKey = "";
+            searchFieldItem2.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+            searchFieldItem2.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
+            searchFieldItem2.TopMostText = "<Not Used>";
+            searchFieldItem2.TopMostValue = "-1";
+            searchFieldItem2.Visible = true;
+            searchFieldItem3.AllowAdvanced = true;
+            searchFieldItem3.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.Begins;
+            searchFieldItem3.EnumType = "";
+            searchFieldItem3.FieldLabelText = "cust_Email";
+            searchFieldItem3.FieldMask = "";
+            searchFieldItem3.FieldName = "cust_Email";
+            searchFieldItem3.FieldType = System.Data.DbType.AnsiString;
+            searchFieldItem3.IgnoreInitialValueIfNotVisible = true;
+            searchFieldItem3.InitiallyEnabled = true;
+            searchFieldItem3.InitialValue = "";
+            searchFieldItem3.Key = "cust_Email";
+            searchFieldItem3.OverrideFieldType = false;
+            searchFieldItem3.PopulationDataSourceSettings = null;
+            searchFieldItem3.SecurityKey = "";
+            searchFieldItem3.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+            searchFieldItem3.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
+            searchFieldItem3.TopMostText = "<Not Used>";
+            searchFieldItem3.TopMostValue = "-1";
+            searchFieldItem3.Visible = true;
+            searchFieldItem4.AllowAdvanced = true;
+            searchFieldItem4.DefaultSearchStyle = MicroFour.StrataFrame.UI.BrowseDialogAllSearchTypes.Begins;
+            searchFieldItem4.EnumType = "";
+            searchFieldItem4.FieldLabelText = "cust_State";
+            searchFieldItem4.FieldMask = "";
+            searchFieldItem4.FieldName = "cust_State";
+            searchFieldItem4.FieldType = System.Data.DbType.AnsiString;
+            searchFieldItem4.IgnoreInitialValueIfNotVisible = true;
+            searchFieldItem4.InitiallyEnabled = true;
+            searchFieldItem4.InitialValue = "";
+            searchFieldItem4.Key = "cust_State";
+            searchFieldItem4.OverrideFieldType = false;
+            searchFieldItem4.PopulationDataSourceSettings = null;
+            searchFieldItem4.SecurityKey = "";
+            searchFieldItem4.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+            searchFieldItem4.TimeAction = MicroFour.StrataFrame.UI.BrowseDialogDateTimeAction.Exclude;
+            searchFieldItem4.TopMostText = "<Not Used>";
+            searchFieldItem4.TopMostValue = "-1";
+            searchFieldItem4.Visible = true;
             this.browseDialog1.SearchFields.AddRange(new MicroFour.StrataFrame.UI.Windows.Forms.SearchFieldItem[] {
-                        resources_78,
-                        resources_79,
-                        resources_80,
-                        resources_81});
+                        searchFieldItem1,
+                        searchFieldItem2,
+                        searchFieldItem3,
+                        searchFieldItem4});
             // 
             // customerBO1
             // 
